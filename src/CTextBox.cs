@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Clipboard = System.Windows.Clipboard;
+using Clipboard = System.Windows.Forms.Clipboard;
 
 namespace Velnebex
 {

@@ -7,11 +7,6 @@ namespace Velnebex
 {
     public partial class Form1 : Form
     {
-        public Form1()
-        {
-            InitializeComponent();
-        }
-
         private Color cr;
 
         private bool pickedcolor;

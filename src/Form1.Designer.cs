@@ -47,6 +47,7 @@ namespace Velnebex
             this.AboutButton = new System.Windows.Forms.Button();
             this.ToolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.Title = new System.Windows.Forms.Label();
+            this.versionLink = new System.Windows.Forms.LinkLabel();
             this.tbytesbox = new Velnebex.CTextBox();
             this.gbytesbox = new Velnebex.CTextBox();
             this.mbytesbox = new Velnebex.CTextBox();
@@ -251,6 +252,14 @@ namespace Velnebex
             this.Title.Text = "TelmeDex Converter";
             this.Title.MouseDown += new MouseEventHandler(this.Form1_MouseDown);
             this.Title.MouseMove += new MouseEventHandler(this.Form1_MouseMove);
+            // 
+            // versionLink
+            // 
+            this.versionLink.AutoSize = true;
+            this.versionLink.Location = new System.Drawing.Point(12, 4);
+            this.versionLink.Name = "versionLink";
+            this.versionLink.Size = new System.Drawing.Size(40, 13);
+            this.versionLink.TabIndex = 4;
             // 
             // tbytesbox
             // 
@@ -636,6 +645,7 @@ namespace Velnebex
             this.BackColor = System.Drawing.Color.DarkSlateGray;
             this.ClientSize = new System.Drawing.Size(380, 234);
             this.ControlBox = false;
+            this.Controls.Add(this.versionLink);
             this.Controls.Add(this.Title);
             this.Controls.Add(this.AboutButton);
             this.Controls.Add(this.ExitButton);
@@ -671,6 +681,7 @@ namespace Velnebex
         private Button AboutButton;
         private ToolTip ToolTip1;
         private Label Title;
+        private LinkLabel versionLink;
         public CTextBox tbytesbox;
         public CTextBox gbytesbox;
         public CTextBox mbytesbox;
