@@ -17,7 +17,7 @@ namespace Velnebex
         /// Each array holds the step ratio from the previous unit to the next, in the same order as
         /// the boxes' TabIndex. calcarray turns them into running products.
         /// </summary>
-        static double[] timep = { 1, 100, 60, 60, 24, 7, 30, 12, 10, 100, 1000 };
+        static double[] timep = { 1, 1000, 60, 60, 24, 7, 30, 12, 10, 100, 1000 };
         static double[] lengthp = { 1, 2.54, 12, 3280.8399, 1.609344 };
         static double[] weightp = { 1, 1000, 28.3495231, 16, 2.20462262 };
         static double[] speedp = { 1, 1.09728, 1.46666667, 1.15077945, 1.94384449 };

@@ -89,6 +89,16 @@ namespace Velnebex.Tests
         }
 
         [Fact]
+        public void TimeConverts()
+        {
+            Enter(f.secsbox, "1");
+            Assert.Equal("1,000", Shown(f.msecsbox));
+            Enter(f.daysbox, "1");
+            Assert.Equal("86,400,000", Shown(f.msecsbox));
+            Assert.Equal("24", Shown(f.hoursbox));
+        }
+
+        [Fact]
         public void LengthConverts()
         {
             Enter(f.ftbox, "1");
