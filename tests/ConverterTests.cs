@@ -163,13 +163,13 @@ namespace Velnebex.Tests
         public void PastedValueConverts()
         {
             Enter(f.kbytesbox, "3");
-            typeof(CTextBox).GetMethod("copyButton_Click", Own).Invoke(f.bytesbox, new object[] { null, EventArgs.Empty });
-            typeof(CTextBox).GetMethod("pasteButton_Click", Own).Invoke(f.mbytesbox, new object[] { null, EventArgs.Empty });
+            Call(f.bytesbox, "copyButton_Click", EventArgs.Empty);
+            Call(f.mbytesbox, "pasteButton_Click", EventArgs.Empty);
             Assert.Equal("3,072", Shown(f.mbytesbox));
             Assert.Equal("3,221,225,472", Shown(f.bytesbox));
 
             Clipboard.SetText("abc");
-            typeof(CTextBox).GetMethod("pasteButton_Click", Own).Invoke(f.tbytesbox, new object[] { null, EventArgs.Empty });
+            Call(f.tbytesbox, "pasteButton_Click", EventArgs.Empty);
             Assert.Equal("abc", Shown(f.tbytesbox));
             Assert.Equal("3,221,225,472", Shown(f.bytesbox));
         }
