@@ -141,9 +141,8 @@ namespace Velnebex.Tests
         [Fact]
         public void EntryRefusesWhatIsNoNumber()
         {
-            Enter(f.cmbox, "1a.5.");
+            Enter(f.cmbox, "-1a.5.");
             Press(f.cmbox, Keys.Shift | Keys.D2, '@');
-            Type(f.cmbox, "-");
             Assert.Equal("1.5", Shown(f.cmbox));
             Assert.Equal("0.59055", Shown(f.inchbox));
         }
