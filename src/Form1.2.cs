@@ -26,8 +26,9 @@ namespace Velnebex
             pickedcolor = true;
             LinearGradientBrush rg = new LinearGradientBrush(gr,
                 Color.DarkSlateGray,cr, LinearGradientMode.Vertical);
-            Graphics br = this.CreateGraphics();
+            Graphics br = e.Graphics;
             br.FillRectangle(rg, gr);
+            rg.Dispose();
             this.Title.ForeColor = cr;
         }
 
