@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Clipboard = System.Windows.Forms.Clipboard;
@@ -146,9 +147,9 @@ namespace Velnebex
         {
             // Values this large use default formatting, for example "1E+19".
             if (num >= Int64.MaxValue)
-                return num.ToString();
+                return num.ToString(CultureInfo.InvariantCulture);
 
-            string tmp = num.ToString("n5");
+            string tmp = num.ToString("n5", CultureInfo.InvariantCulture);
             if (tmp.Contains('.'))
                 for (int i = tmp.Length - 1; i >= 1; i--)
                 {
@@ -267,7 +268,7 @@ namespace Velnebex
             numBox.Text = Clipboard.GetText();
             try
             {
-                n = double.Parse(numBox.Text);
+                n = double.Parse(numBox.Text, CultureInfo.InvariantCulture);
             }
             catch (FormatException)
             {
@@ -347,7 +348,7 @@ namespace Velnebex
                     {
                         // Parses the text without its last character. An empty or non-numeric
                         // remainder throws and resets the page as on entry.
-                        n = double.Parse(numBox.Text.ToString().Remove(numBox.Text.Length - 1));
+                        n = double.Parse(numBox.Text.ToString().Remove(numBox.Text.Length - 1), CultureInfo.InvariantCulture);
                     }
                     catch (Exception)
                     {
@@ -371,11 +372,11 @@ namespace Velnebex
                 {
                     // NumPad codes are offset from the digit characters. D0–D9 cast straight to
                     // '0'–'9'.
-                    n = double.Parse(numBox.Text + ((char)(e.KeyCode - Keys.NumPad0 + '0')));
+                    n = double.Parse(numBox.Text + ((char)(e.KeyCode - Keys.NumPad0 + '0')), CultureInfo.InvariantCulture);
                 }
                 else
                 {
-                    n = double.Parse(numBox.Text + ((char)e.KeyCode));
+                    n = double.Parse(numBox.Text + ((char)e.KeyCode), CultureInfo.InvariantCulture);
                 }
             }
             catch (OverflowException)

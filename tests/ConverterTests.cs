@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -105,6 +106,20 @@ namespace Velnebex.Tests
             Assert.Equal("30.48", Shown(f.cmbox));
             Assert.Equal("12", Shown(f.inchbox));
             Assert.Equal("0.00019", Shown(f.milesbox));
+
+            // The typed point is the decimal point under any culture.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Enter(f.cmbox, "2.54");
+                Assert.Equal("1", Shown(f.inchbox));
+                Assert.Equal("0.08333", Shown(f.ftbox));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]
@@ -145,6 +160,7 @@ namespace Velnebex.Tests
             Press(f.cmbox, Keys.Shift | Keys.D2, '@');
             Assert.Equal("1.5", Shown(f.cmbox));
             Assert.Equal("0.59055", Shown(f.inchbox));
+
         }
 
         [Fact]
