@@ -308,6 +308,8 @@ namespace Velnebex
         /// </summary>
         private void numBox_KeyDown(object sender, KeyEventArgs e)
         {
+            // Keys with no character, such as arrows, get no KeyPress to clear the flag.
+            wrongIn = false;
             // Any shifted key is refused.
             if (e.Shift)
             {

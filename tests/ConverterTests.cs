@@ -161,6 +161,11 @@ namespace Velnebex.Tests
             Assert.Equal("1.5", Shown(f.cmbox));
             Assert.Equal("0.59055", Shown(f.inchbox));
 
+            // A key with no character, such as an arrow, leaves the next digit through.
+            Call(f.cmbox, "numBox_KeyDown", new KeyEventArgs(Keys.Left));
+            Type(f.cmbox, "2");
+            Assert.Equal("1.52", Shown(f.cmbox));
+            Assert.Equal("0.59843", Shown(f.inchbox));
         }
 
         [Fact]
