@@ -225,7 +225,7 @@ namespace Velnebex
             this.ExitButton.Size = new System.Drawing.Size(38, 23);
             this.ExitButton.TabIndex = 1;
             this.ExitButton.Text = "x";
-            this.ExitButton.Click += new EventHandler(this.button1_Click);
+            this.ExitButton.Click += new EventHandler(this.ExitButton_Click);
             // 
             // AboutButton
             // 
@@ -238,7 +238,7 @@ namespace Velnebex
             this.AboutButton.TabIndex = 2;
             this.AboutButton.Text = "?";
             this.ToolTip1.SetToolTip(this.AboutButton, "About");
-            this.AboutButton.Click += new EventHandler(this.button2_Click);
+            this.AboutButton.Click += new EventHandler(this.AboutButton_Click);
             // 
             // Title
             // 

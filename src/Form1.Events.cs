@@ -32,12 +32,12 @@ namespace Velnebex
             this.Title.ForeColor = cr;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void ExitButton_Click(object sender, EventArgs e)
         {
             Application.Exit();
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void AboutButton_Click(object sender, EventArgs e)
         {
             MessageBox.Show("TelmeDex™ Converter: "+Program.version+"\nProgram written by Jordan Vale - 2010\nIcon designed by Alex Stone (alex.stone@mail.example)\nTo report a bug, make a suggestion, or other, feel free to write to:\njordan.vale@mail.example",
                 "About", MessageBoxButtons.OK, MessageBoxIcon.Question);
