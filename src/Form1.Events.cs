@@ -7,7 +7,7 @@ namespace Velnebex
 {
     public partial class Form1 : Form
     {
-        private Color cr;
+        private Color endColor;
 
         private bool pickedcolor;
 
@@ -15,21 +15,20 @@ namespace Velnebex
         {
             // The gradient starts 44 pixels down. Above that, the DarkSlateGray back color shows,
             // matching the gradient's top.
-            Rectangle gr = new Rectangle(0, 44, this.Width, this.Height - 44);
-            Random mr = new Random();
-            Color[] lrs = new Color[] { Color.LightGreen, Color.Lime, Color.LimeGreen, Color.GreenYellow, Color.MediumSpringGreen, Color.PaleGreen, Color.MediumSeaGreen, Color.LawnGreen, Color.DarkSeaGreen };
+            Rectangle gradientArea = new Rectangle(0, 44, this.Width, this.Height - 44);
+            Random random = new Random();
+            Color[] colors = new Color[] { Color.LightGreen, Color.Lime, Color.LimeGreen, Color.GreenYellow, Color.MediumSpringGreen, Color.PaleGreen, Color.MediumSeaGreen, Color.LawnGreen, Color.DarkSeaGreen };
             // The end color is picked only once, so repaints keep the same gradient.
             if (!pickedcolor)
             {
-                cr = lrs[mr.Next(lrs.Length)];
+                endColor = colors[random.Next(colors.Length)];
             }
             pickedcolor = true;
-            LinearGradientBrush rg = new LinearGradientBrush(gr,
-                Color.DarkSlateGray,cr, LinearGradientMode.Vertical);
-            Graphics br = e.Graphics;
-            br.FillRectangle(rg, gr);
-            rg.Dispose();
-            this.Title.ForeColor = cr;
+            LinearGradientBrush brush = new LinearGradientBrush(gradientArea,
+                Color.DarkSlateGray,endColor, LinearGradientMode.Vertical);
+            e.Graphics.FillRectangle(brush, gradientArea);
+            brush.Dispose();
+            this.Title.ForeColor = endColor;
         }
 
         private void ExitButton_Click(object sender, EventArgs e)
@@ -43,11 +42,11 @@ namespace Velnebex
                 "About", MessageBoxButtons.OK, MessageBoxIcon.Question);
         }
 
-        private Point p;
+        private Point grabPoint;
         private void Form1_MouseDown(object sender, MouseEventArgs e)
         {
             // Grab point inside the pressed control. The title and tab pages share these handlers.
-            p = new Point(e.X, e.Y);
+            grabPoint = new Point(e.X, e.Y);
         }
 
         private void Form1_MouseMove(object sender, MouseEventArgs e)
@@ -58,8 +57,8 @@ namespace Velnebex
                 this.Opacity = 0.6;
                 // Pressed at X 10, now at 14: the form moves 4 right, keeping the grab point under
                 // the cursor.
-                this.Left = this.Left + (e.X - p.X);
-                this.Top = this.Top + (e.Y - p.Y);
+                this.Left = this.Left + (e.X - grabPoint.X);
+                this.Top = this.Top + (e.Y - grabPoint.Y);
             }
         }
     }
