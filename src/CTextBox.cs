@@ -350,7 +350,7 @@ namespace Velnebex
                     {
                         // Parses the text without its last character. An empty or non-numeric
                         // remainder throws and resets the page as on entry.
-                        n = double.Parse(numBox.Text.ToString().Remove(numBox.Text.Length - 1), CultureInfo.InvariantCulture);
+                        n = double.Parse(numBox.Text.Remove(numBox.Text.Length - 1), CultureInfo.InvariantCulture);
                     }
                     catch (Exception)
                     {

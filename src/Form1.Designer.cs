@@ -271,7 +271,7 @@ namespace Velnebex
             this.tbytesbox.Name = "tbytesbox";
             this.tbytesbox.Size = new System.Drawing.Size(312, 27);
             this.tbytesbox.TabIndex = 4;
-            this.tbytesbox.tbLength = ((byte)(220));
+            this.tbytesbox.tbLength = 220;
             this.tbytesbox.Val = 0D;
             // 
             // gbytesbox
@@ -284,7 +284,7 @@ namespace Velnebex
             this.gbytesbox.Name = "gbytesbox";
             this.gbytesbox.Size = new System.Drawing.Size(312, 27);
             this.gbytesbox.TabIndex = 3;
-            this.gbytesbox.tbLength = ((byte)(220));
+            this.gbytesbox.tbLength = 220;
             this.gbytesbox.Val = 0D;
             // 
             // mbytesbox
@@ -297,7 +297,7 @@ namespace Velnebex
             this.mbytesbox.Name = "mbytesbox";
             this.mbytesbox.Size = new System.Drawing.Size(312, 27);
             this.mbytesbox.TabIndex = 2;
-            this.mbytesbox.tbLength = ((byte)(220));
+            this.mbytesbox.tbLength = 220;
             this.mbytesbox.Val = 0D;
             // 
             // kbytesbox
@@ -310,7 +310,7 @@ namespace Velnebex
             this.kbytesbox.Name = "kbytesbox";
             this.kbytesbox.Size = new System.Drawing.Size(312, 27);
             this.kbytesbox.TabIndex = 1;
-            this.kbytesbox.tbLength = ((byte)(220));
+            this.kbytesbox.tbLength = 220;
             this.kbytesbox.Val = 0D;
             // 
             // bytesbox
@@ -323,7 +323,7 @@ namespace Velnebex
             this.bytesbox.Name = "bytesbox";
             this.bytesbox.Size = new System.Drawing.Size(312, 27);
             this.bytesbox.TabIndex = 0;
-            this.bytesbox.tbLength = ((byte)(220));
+            this.bytesbox.tbLength = 220;
             this.bytesbox.Val = 0D;
             // 
             // daysbox
@@ -336,7 +336,7 @@ namespace Velnebex
             this.daysbox.Name = "daysbox";
             this.daysbox.Size = new System.Drawing.Size(312, 27);
             this.daysbox.TabIndex = 4;
-            this.daysbox.tbLength = ((byte)(220));
+            this.daysbox.tbLength = 220;
             this.daysbox.Val = 0D;
             // 
             // hoursbox
@@ -349,7 +349,7 @@ namespace Velnebex
             this.hoursbox.Name = "hoursbox";
             this.hoursbox.Size = new System.Drawing.Size(312, 27);
             this.hoursbox.TabIndex = 3;
-            this.hoursbox.tbLength = ((byte)(220));
+            this.hoursbox.tbLength = 220;
             this.hoursbox.Val = 0D;
             // 
             // minsbox
@@ -362,7 +362,7 @@ namespace Velnebex
             this.minsbox.Name = "minsbox";
             this.minsbox.Size = new System.Drawing.Size(312, 27);
             this.minsbox.TabIndex = 2;
-            this.minsbox.tbLength = ((byte)(220));
+            this.minsbox.tbLength = 220;
             this.minsbox.Val = 0D;
             // 
             // secsbox
@@ -375,7 +375,7 @@ namespace Velnebex
             this.secsbox.Name = "secsbox";
             this.secsbox.Size = new System.Drawing.Size(312, 27);
             this.secsbox.TabIndex = 1;
-            this.secsbox.tbLength = ((byte)(220));
+            this.secsbox.tbLength = 220;
             this.secsbox.Val = 0D;
             // 
             // msecsbox
@@ -388,7 +388,7 @@ namespace Velnebex
             this.msecsbox.Name = "msecsbox";
             this.msecsbox.Size = new System.Drawing.Size(312, 27);
             this.msecsbox.TabIndex = 0;
-            this.msecsbox.tbLength = ((byte)(220));
+            this.msecsbox.tbLength = 220;
             this.msecsbox.Val = 0D;
             // 
             // milesbox
@@ -401,7 +401,7 @@ namespace Velnebex
             this.milesbox.Name = "milesbox";
             this.milesbox.Size = new System.Drawing.Size(307, 27);
             this.milesbox.TabIndex = 4;
-            this.milesbox.tbLength = ((byte)(220));
+            this.milesbox.tbLength = 220;
             this.milesbox.Val = 0D;
             // 
             // kmbox
@@ -414,7 +414,7 @@ namespace Velnebex
             this.kmbox.Name = "kmbox";
             this.kmbox.Size = new System.Drawing.Size(307, 27);
             this.kmbox.TabIndex = 3;
-            this.kmbox.tbLength = ((byte)(220));
+            this.kmbox.tbLength = 220;
             this.kmbox.Val = 0D;
             // 
             // ftbox
@@ -427,7 +427,7 @@ namespace Velnebex
             this.ftbox.Name = "ftbox";
             this.ftbox.Size = new System.Drawing.Size(307, 27);
             this.ftbox.TabIndex = 2;
-            this.ftbox.tbLength = ((byte)(220));
+            this.ftbox.tbLength = 220;
             this.ftbox.Val = 0D;
             // 
             // inchbox
@@ -440,7 +440,7 @@ namespace Velnebex
             this.inchbox.Name = "inchbox";
             this.inchbox.Size = new System.Drawing.Size(307, 27);
             this.inchbox.TabIndex = 1;
-            this.inchbox.tbLength = ((byte)(220));
+            this.inchbox.tbLength = 220;
             this.inchbox.Val = 0D;
             // 
             // cmbox
@@ -453,7 +453,7 @@ namespace Velnebex
             this.cmbox.Name = "cmbox";
             this.cmbox.Size = new System.Drawing.Size(307, 27);
             this.cmbox.TabIndex = 0;
-            this.cmbox.tbLength = ((byte)(220));
+            this.cmbox.tbLength = 220;
             this.cmbox.Val = 0D;
             // 
             // kgbox
@@ -466,7 +466,7 @@ namespace Velnebex
             this.kgbox.Name = "kgbox";
             this.kgbox.Size = new System.Drawing.Size(307, 27);
             this.kgbox.TabIndex = 4;
-            this.kgbox.tbLength = ((byte)(220));
+            this.kgbox.tbLength = 220;
             this.kgbox.Val = 0D;
             // 
             // poundbox
@@ -479,7 +479,7 @@ namespace Velnebex
             this.poundbox.Name = "poundbox";
             this.poundbox.Size = new System.Drawing.Size(307, 27);
             this.poundbox.TabIndex = 3;
-            this.poundbox.tbLength = ((byte)(220));
+            this.poundbox.tbLength = 220;
             this.poundbox.Val = 0D;
             // 
             // ozbox
@@ -492,7 +492,7 @@ namespace Velnebex
             this.ozbox.Name = "ozbox";
             this.ozbox.Size = new System.Drawing.Size(307, 27);
             this.ozbox.TabIndex = 2;
-            this.ozbox.tbLength = ((byte)(220));
+            this.ozbox.tbLength = 220;
             this.ozbox.Val = 0D;
             // 
             // grbox
@@ -505,7 +505,7 @@ namespace Velnebex
             this.grbox.Name = "grbox";
             this.grbox.Size = new System.Drawing.Size(307, 27);
             this.grbox.TabIndex = 1;
-            this.grbox.tbLength = ((byte)(220));
+            this.grbox.tbLength = 220;
             this.grbox.Val = 0D;
             // 
             // mgbox
@@ -518,7 +518,7 @@ namespace Velnebex
             this.mgbox.Name = "mgbox";
             this.mgbox.Size = new System.Drawing.Size(307, 27);
             this.mgbox.TabIndex = 0;
-            this.mgbox.tbLength = ((byte)(220));
+            this.mgbox.tbLength = 220;
             this.mgbox.Val = 0D;
             // 
             // knotsbox
@@ -531,7 +531,7 @@ namespace Velnebex
             this.knotsbox.Name = "knotsbox";
             this.knotsbox.Size = new System.Drawing.Size(328, 27);
             this.knotsbox.TabIndex = 3;
-            this.knotsbox.tbLength = ((byte)(220));
+            this.knotsbox.tbLength = 220;
             this.knotsbox.Val = 0D;
             // 
             // mphbox
@@ -544,7 +544,7 @@ namespace Velnebex
             this.mphbox.Name = "mphbox";
             this.mphbox.Size = new System.Drawing.Size(307, 27);
             this.mphbox.TabIndex = 2;
-            this.mphbox.tbLength = ((byte)(220));
+            this.mphbox.tbLength = 220;
             this.mphbox.Val = 0D;
             // 
             // kphbox
@@ -557,7 +557,7 @@ namespace Velnebex
             this.kphbox.Name = "kphbox";
             this.kphbox.Size = new System.Drawing.Size(328, 27);
             this.kphbox.TabIndex = 0;
-            this.kphbox.tbLength = ((byte)(220));
+            this.kphbox.tbLength = 220;
             this.kphbox.Val = 0D;
             // 
             // fpsbox
@@ -570,7 +570,7 @@ namespace Velnebex
             this.fpsbox.Name = "fpsbox";
             this.fpsbox.Size = new System.Drawing.Size(307, 27);
             this.fpsbox.TabIndex = 1;
-            this.fpsbox.tbLength = ((byte)(220));
+            this.fpsbox.tbLength = 220;
             this.fpsbox.Val = 0D;
             // 
             // mtsbox
@@ -583,7 +583,7 @@ namespace Velnebex
             this.mtsbox.Name = "mtsbox";
             this.mtsbox.Size = new System.Drawing.Size(307, 27);
             this.mtsbox.TabIndex = 4;
-            this.mtsbox.tbLength = ((byte)(220));
+            this.mtsbox.tbLength = 220;
             this.mtsbox.Val = 0D;
             // 
             // rbox
@@ -596,7 +596,7 @@ namespace Velnebex
             this.rbox.Name = "rbox";
             this.rbox.Size = new System.Drawing.Size(328, 27);
             this.rbox.TabIndex = 3;
-            this.rbox.tbLength = ((byte)(220));
+            this.rbox.tbLength = 220;
             this.rbox.Val = 0D;
             // 
             // fbox
@@ -609,7 +609,7 @@ namespace Velnebex
             this.fbox.Name = "fbox";
             this.fbox.Size = new System.Drawing.Size(328, 27);
             this.fbox.TabIndex = 2;
-            this.fbox.tbLength = ((byte)(220));
+            this.fbox.tbLength = 220;
             this.fbox.Val = 0D;
             // 
             // cbox
@@ -622,7 +622,7 @@ namespace Velnebex
             this.cbox.Name = "cbox";
             this.cbox.Size = new System.Drawing.Size(328, 27);
             this.cbox.TabIndex = 0;
-            this.cbox.tbLength = ((byte)(220));
+            this.cbox.tbLength = 220;
             this.cbox.Val = 0D;
             // 
             // kbox
@@ -635,7 +635,7 @@ namespace Velnebex
             this.kbox.Name = "kbox";
             this.kbox.Size = new System.Drawing.Size(328, 27);
             this.kbox.TabIndex = 1;
-            this.kbox.tbLength = ((byte)(220));
+            this.kbox.tbLength = 220;
             this.kbox.Val = 0D;
             // 
             // Form1
