@@ -12,8 +12,8 @@ namespace Velnebex
     {
         string deftext;
         double val;
-        double n;
-        int m;
+        double number;
+        int unitIndex;
         /// <summary>
         /// Each array holds the step ratio from the previous unit to the next, in the same order as
         /// the boxes' TabIndex. calcarray turns them into running products.
@@ -62,70 +62,70 @@ namespace Velnebex
 
 
         /// <summary>
-        /// n is the entered number and m the entering box's TabIndex. A box's TabIndex must match
-        /// its position in the arrays and its order below.
+        /// number is the entered number and unitIndex the entering box's TabIndex. A box's TabIndex
+        /// must match its position in the arrays and its order below.
         /// </summary>
         void setvalues()
         {
             if (Parent == Program.f.MemoryTab)
             {
-                // Each step is a factor of 1024. For n = 1 and m = 2, bytes = 1048576, kbytes =
-                // 1024, gbytes = 1/1024.
-                Program.f.bytesbox.Val = n * Math.Pow(1024, m);
-                Program.f.kbytesbox.Val = n * Math.Pow(1024, m - 1);
-                Program.f.mbytesbox.Val = n * Math.Pow(1024, m - 2);
-                Program.f.gbytesbox.Val = n * Math.Pow(1024, m - 3);
-                Program.f.tbytesbox.Val = n * Math.Pow(1024, m - 4);
+                // Each step is a factor of 1024. For number = 1 and unitIndex = 2, bytes = 1048576,
+                // kbytes = 1024, gbytes = 1/1024.
+                Program.f.bytesbox.Val = number * Math.Pow(1024, unitIndex);
+                Program.f.kbytesbox.Val = number * Math.Pow(1024, unitIndex - 1);
+                Program.f.mbytesbox.Val = number * Math.Pow(1024, unitIndex - 2);
+                Program.f.gbytesbox.Val = number * Math.Pow(1024, unitIndex - 3);
+                Program.f.tbytesbox.Val = number * Math.Pow(1024, unitIndex - 4);
             }
             else if (Parent == Program.f.TimeTab)
             {
-                Program.f.msecsbox.Val = n * (timep[m] / timep[0]);
-                Program.f.secsbox.Val = n * (timep[m] / timep[1]);
-                Program.f.minsbox.Val = n * (timep[m] / timep[2]);
-                Program.f.hoursbox.Val = n * (timep[m] / timep[3]);
-                Program.f.daysbox.Val = n * (timep[m] / timep[4]);
+                Program.f.msecsbox.Val = number * (timep[unitIndex] / timep[0]);
+                Program.f.secsbox.Val = number * (timep[unitIndex] / timep[1]);
+                Program.f.minsbox.Val = number * (timep[unitIndex] / timep[2]);
+                Program.f.hoursbox.Val = number * (timep[unitIndex] / timep[3]);
+                Program.f.daysbox.Val = number * (timep[unitIndex] / timep[4]);
             }
             else if (Parent == Program.f.LengthTab)
             {
-                // Converts from unit m to unit k as n * p[m] / p[k]. For 1 at m = 2, cm = 30.48
-                // and inch = 30.48 / 2.54 = 12.
-                Program.f.cmbox.Val = n * (lengthp[m] / lengthp[0]);
-                Program.f.inchbox.Val = n * (lengthp[m] / lengthp[1]);
-                Program.f.ftbox.Val = n * (lengthp[m] / lengthp[2]);
-                Program.f.kmbox.Val = n * (lengthp[m] / lengthp[3]);
-                Program.f.milesbox.Val = n * (lengthp[m] / lengthp[4]);
+                // Converts from unit unitIndex to unit k as number * p[unitIndex] / p[k]. For 1 at
+                // unitIndex = 2, cm = 30.48 and inch = 30.48 / 2.54 = 12.
+                Program.f.cmbox.Val = number * (lengthp[unitIndex] / lengthp[0]);
+                Program.f.inchbox.Val = number * (lengthp[unitIndex] / lengthp[1]);
+                Program.f.ftbox.Val = number * (lengthp[unitIndex] / lengthp[2]);
+                Program.f.kmbox.Val = number * (lengthp[unitIndex] / lengthp[3]);
+                Program.f.milesbox.Val = number * (lengthp[unitIndex] / lengthp[4]);
             }
             else if (Parent == Program.f.WeightTab)
             {
-                Program.f.mgbox.Val = n * (weightp[m] / weightp[0]);
-                Program.f.grbox.Val = n * (weightp[m] / weightp[1]);
-                Program.f.ozbox.Val = n * (weightp[m] / weightp[2]);
-                Program.f.poundbox.Val = n * (weightp[m] / weightp[3]);
-                Program.f.kgbox.Val = n * (weightp[m] / weightp[4]);
+                Program.f.mgbox.Val = number * (weightp[unitIndex] / weightp[0]);
+                Program.f.grbox.Val = number * (weightp[unitIndex] / weightp[1]);
+                Program.f.ozbox.Val = number * (weightp[unitIndex] / weightp[2]);
+                Program.f.poundbox.Val = number * (weightp[unitIndex] / weightp[3]);
+                Program.f.kgbox.Val = number * (weightp[unitIndex] / weightp[4]);
             }
             else if (Parent == Program.f.VelocityTab)
             {
-                Program.f.kphbox.Val = n * (speedp[m] / speedp[0]);
-                Program.f.fpsbox.Val = n * (speedp[m] / speedp[1]);
-                Program.f.mphbox.Val = n * (speedp[m] / speedp[2]);
-                Program.f.knotsbox.Val = n * (speedp[m] / speedp[3]);
-                Program.f.mtsbox.Val = n * (speedp[m] / speedp[4]);
+                Program.f.kphbox.Val = number * (speedp[unitIndex] / speedp[0]);
+                Program.f.fpsbox.Val = number * (speedp[unitIndex] / speedp[1]);
+                Program.f.mphbox.Val = number * (speedp[unitIndex] / speedp[2]);
+                Program.f.knotsbox.Val = number * (speedp[unitIndex] / speedp[3]);
+                Program.f.mtsbox.Val = number * (speedp[unitIndex] / speedp[4]);
             }
             else if (Parent == Program.f.TemperatureTab)
             {
                 // Converts the input to Celsius or Fahrenheit first. The other scales are then
-                // derived from those two, so this must run first. For 300 at m = 1, C = 26.85, F =
-                // 80.33, R = 539.999….
-                if (m == 0)
-                    Program.f.cbox.Val = n;
-                else if (m == 1)
-                    Program.f.cbox.Val = n - 273.15;
-                else if (m == 2)
-                    Program.f.fbox.Val = n;
-                else if (m == 3)
-                    Program.f.fbox.Val = n - 459.67;
+                // derived from those two, so this must run first. For 300 at unitIndex = 1, C =
+                // 26.85, F = 80.33, R = 539.999….
+                if (unitIndex == 0)
+                    Program.f.cbox.Val = number;
+                else if (unitIndex == 1)
+                    Program.f.cbox.Val = number - 273.15;
+                else if (unitIndex == 2)
+                    Program.f.fbox.Val = number;
+                else if (unitIndex == 3)
+                    Program.f.fbox.Val = number - 459.67;
 
-                if (m == 0 || m == 1)
+                if (unitIndex == 0 || unitIndex == 1)
                 {
                     Program.f.fbox.Val = (Program.f.cbox.Val * 1.8) + 32;
                 }
@@ -268,13 +268,13 @@ namespace Velnebex
             numBox.Text = Clipboard.GetText();
             try
             {
-                n = double.Parse(numBox.Text, CultureInfo.InvariantCulture);
+                number = double.Parse(numBox.Text, CultureInfo.InvariantCulture);
             }
             catch (FormatException)
             {
                 return;
             }
-            m = TabIndex;
+            unitIndex = TabIndex;
             setvalues();
             settext();
         }
@@ -350,14 +350,14 @@ namespace Velnebex
                     {
                         // Parses the text without its last character. An empty or non-numeric
                         // remainder throws and resets the page as on entry.
-                        n = double.Parse(numBox.Text.Remove(numBox.Text.Length - 1), CultureInfo.InvariantCulture);
+                        number = double.Parse(numBox.Text.Remove(numBox.Text.Length - 1), CultureInfo.InvariantCulture);
                     }
                     catch (Exception)
                     {
                         numBox_Enter(this, new EventArgs());
                         return;
                     }
-                    m = TabIndex;
+                    unitIndex = TabIndex;
                     setvalues();
                     settext();
                     return;
@@ -374,11 +374,11 @@ namespace Velnebex
                 {
                     // NumPad codes are offset from the digit characters. D0–D9 cast straight to
                     // '0'–'9'.
-                    n = double.Parse(numBox.Text + ((char)(e.KeyCode - Keys.NumPad0 + '0')), CultureInfo.InvariantCulture);
+                    number = double.Parse(numBox.Text + ((char)(e.KeyCode - Keys.NumPad0 + '0')), CultureInfo.InvariantCulture);
                 }
                 else
                 {
-                    n = double.Parse(numBox.Text + ((char)e.KeyCode), CultureInfo.InvariantCulture);
+                    number = double.Parse(numBox.Text + ((char)e.KeyCode), CultureInfo.InvariantCulture);
                 }
             }
             catch (OverflowException)
@@ -386,7 +386,7 @@ namespace Velnebex
                 wrongIn = true;
                 return;
             }
-            m = TabIndex;
+            unitIndex = TabIndex;
             setvalues();
             settext();
         }
