@@ -67,75 +67,75 @@ namespace Velnebex
         /// </summary>
         void setvalues()
         {
-            if (Parent == Program.f.MemoryTab)
+            if (Parent == Program.mainForm.MemoryTab)
             {
                 // Each step is a factor of 1024. For number = 1 and unitIndex = 2, bytes = 1048576,
                 // kbytes = 1024, gbytes = 1/1024.
-                Program.f.bytesbox.Val = number * Math.Pow(1024, unitIndex);
-                Program.f.kbytesbox.Val = number * Math.Pow(1024, unitIndex - 1);
-                Program.f.mbytesbox.Val = number * Math.Pow(1024, unitIndex - 2);
-                Program.f.gbytesbox.Val = number * Math.Pow(1024, unitIndex - 3);
-                Program.f.tbytesbox.Val = number * Math.Pow(1024, unitIndex - 4);
+                Program.mainForm.bytesbox.Val = number * Math.Pow(1024, unitIndex);
+                Program.mainForm.kbytesbox.Val = number * Math.Pow(1024, unitIndex - 1);
+                Program.mainForm.mbytesbox.Val = number * Math.Pow(1024, unitIndex - 2);
+                Program.mainForm.gbytesbox.Val = number * Math.Pow(1024, unitIndex - 3);
+                Program.mainForm.tbytesbox.Val = number * Math.Pow(1024, unitIndex - 4);
             }
-            else if (Parent == Program.f.TimeTab)
+            else if (Parent == Program.mainForm.TimeTab)
             {
-                Program.f.msecsbox.Val = number * (timep[unitIndex] / timep[0]);
-                Program.f.secsbox.Val = number * (timep[unitIndex] / timep[1]);
-                Program.f.minsbox.Val = number * (timep[unitIndex] / timep[2]);
-                Program.f.hoursbox.Val = number * (timep[unitIndex] / timep[3]);
-                Program.f.daysbox.Val = number * (timep[unitIndex] / timep[4]);
+                Program.mainForm.msecsbox.Val = number * (timep[unitIndex] / timep[0]);
+                Program.mainForm.secsbox.Val = number * (timep[unitIndex] / timep[1]);
+                Program.mainForm.minsbox.Val = number * (timep[unitIndex] / timep[2]);
+                Program.mainForm.hoursbox.Val = number * (timep[unitIndex] / timep[3]);
+                Program.mainForm.daysbox.Val = number * (timep[unitIndex] / timep[4]);
             }
-            else if (Parent == Program.f.LengthTab)
+            else if (Parent == Program.mainForm.LengthTab)
             {
                 // Converts from unit unitIndex to unit k as number * p[unitIndex] / p[k]. For 1 at
                 // unitIndex = 2, cm = 30.48 and inch = 30.48 / 2.54 = 12.
-                Program.f.cmbox.Val = number * (lengthp[unitIndex] / lengthp[0]);
-                Program.f.inchbox.Val = number * (lengthp[unitIndex] / lengthp[1]);
-                Program.f.ftbox.Val = number * (lengthp[unitIndex] / lengthp[2]);
-                Program.f.kmbox.Val = number * (lengthp[unitIndex] / lengthp[3]);
-                Program.f.milesbox.Val = number * (lengthp[unitIndex] / lengthp[4]);
+                Program.mainForm.cmbox.Val = number * (lengthp[unitIndex] / lengthp[0]);
+                Program.mainForm.inchbox.Val = number * (lengthp[unitIndex] / lengthp[1]);
+                Program.mainForm.ftbox.Val = number * (lengthp[unitIndex] / lengthp[2]);
+                Program.mainForm.kmbox.Val = number * (lengthp[unitIndex] / lengthp[3]);
+                Program.mainForm.milesbox.Val = number * (lengthp[unitIndex] / lengthp[4]);
             }
-            else if (Parent == Program.f.WeightTab)
+            else if (Parent == Program.mainForm.WeightTab)
             {
-                Program.f.mgbox.Val = number * (weightp[unitIndex] / weightp[0]);
-                Program.f.grbox.Val = number * (weightp[unitIndex] / weightp[1]);
-                Program.f.ozbox.Val = number * (weightp[unitIndex] / weightp[2]);
-                Program.f.poundbox.Val = number * (weightp[unitIndex] / weightp[3]);
-                Program.f.kgbox.Val = number * (weightp[unitIndex] / weightp[4]);
+                Program.mainForm.mgbox.Val = number * (weightp[unitIndex] / weightp[0]);
+                Program.mainForm.grbox.Val = number * (weightp[unitIndex] / weightp[1]);
+                Program.mainForm.ozbox.Val = number * (weightp[unitIndex] / weightp[2]);
+                Program.mainForm.poundbox.Val = number * (weightp[unitIndex] / weightp[3]);
+                Program.mainForm.kgbox.Val = number * (weightp[unitIndex] / weightp[4]);
             }
-            else if (Parent == Program.f.VelocityTab)
+            else if (Parent == Program.mainForm.VelocityTab)
             {
-                Program.f.kphbox.Val = number * (speedp[unitIndex] / speedp[0]);
-                Program.f.fpsbox.Val = number * (speedp[unitIndex] / speedp[1]);
-                Program.f.mphbox.Val = number * (speedp[unitIndex] / speedp[2]);
-                Program.f.knotsbox.Val = number * (speedp[unitIndex] / speedp[3]);
-                Program.f.mtsbox.Val = number * (speedp[unitIndex] / speedp[4]);
+                Program.mainForm.kphbox.Val = number * (speedp[unitIndex] / speedp[0]);
+                Program.mainForm.fpsbox.Val = number * (speedp[unitIndex] / speedp[1]);
+                Program.mainForm.mphbox.Val = number * (speedp[unitIndex] / speedp[2]);
+                Program.mainForm.knotsbox.Val = number * (speedp[unitIndex] / speedp[3]);
+                Program.mainForm.mtsbox.Val = number * (speedp[unitIndex] / speedp[4]);
             }
-            else if (Parent == Program.f.TemperatureTab)
+            else if (Parent == Program.mainForm.TemperatureTab)
             {
                 // Converts the input to Celsius or Fahrenheit first. The other scales are then
                 // derived from those two, so this must run first. For 300 at unitIndex = 1, C =
                 // 26.85, F = 80.33, R = 539.999….
                 if (unitIndex == 0)
-                    Program.f.cbox.Val = number;
+                    Program.mainForm.cbox.Val = number;
                 else if (unitIndex == 1)
-                    Program.f.cbox.Val = number - 273.15;
+                    Program.mainForm.cbox.Val = number - 273.15;
                 else if (unitIndex == 2)
-                    Program.f.fbox.Val = number;
+                    Program.mainForm.fbox.Val = number;
                 else if (unitIndex == 3)
-                    Program.f.fbox.Val = number - 459.67;
+                    Program.mainForm.fbox.Val = number - 459.67;
 
                 if (unitIndex == 0 || unitIndex == 1)
                 {
-                    Program.f.fbox.Val = (Program.f.cbox.Val * 1.8) + 32;
+                    Program.mainForm.fbox.Val = (Program.mainForm.cbox.Val * 1.8) + 32;
                 }
                 else
                 {
-                    Program.f.cbox.Val = (Program.f.fbox.Val - 32) * (5.0 / 9);
+                    Program.mainForm.cbox.Val = (Program.mainForm.fbox.Val - 32) * (5.0 / 9);
                 }
 
-                Program.f.kbox.Val = Program.f.cbox.Val + 273.15;
-                Program.f.rbox.Val = Program.f.fbox.Val + 459.67;
+                Program.mainForm.kbox.Val = Program.mainForm.cbox.Val + 273.15;
+                Program.mainForm.rbox.Val = Program.mainForm.fbox.Val + 459.67;
             }
         }
 
@@ -337,7 +337,7 @@ namespace Velnebex
             {
                 // A minus sign is accepted only as the first character on the temperature page.
                 // Everywhere else it is refused below.
-                if (Parent == Program.f.TemperatureTab && numBox.Text.Length < 1) //for negative temperature
+                if (Parent == Program.mainForm.TemperatureTab && numBox.Text.Length < 1) //for negative temperature
                 {
                     return;
                 }

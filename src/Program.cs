@@ -1,4 +1,4 @@
- using System;
+using System;
 using System.Windows.Forms;
 
 namespace Velnebex
@@ -10,14 +10,14 @@ namespace Velnebex
         /// Read by CTextBox to reach the tab pages and boxes. It must be set before any box event
         /// runs.
         /// </summary>
-        public static Form1 f;  //main form
+        public static Form1 mainForm;
         [STAThread]
         static void Main()
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            f = new Form1();
-            Application.Run(f);
+            mainForm = new Form1();
+            Application.Run(mainForm);
         }
     }
 }

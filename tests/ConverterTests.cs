@@ -16,7 +16,7 @@ namespace Velnebex.Tests
 
         public ConverterTests()
         {
-            f = Program.f = new Form1();
+            f = Program.mainForm = new Form1();
         }
 
         public void Dispose()
